@@ -775,7 +775,7 @@ public class MainMenu : MonoBehaviour
     {
         MainMenuPanel.SetActive(false);
         EasyMode.SetActive(false);
-        PracticeModes.SetActive(true);
+        PracticeModes.SetActive(false);
         HardModes.SetActive(false);
         Argentena.SetActive(false);
         Brazeel.SetActive(true);
