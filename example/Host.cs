@@ -115,7 +115,7 @@ public class Host
         if (script is GamePlay play)
         {
             Console.WriteLine("  timer " + play.TimerLabel.text + ", goals " + play.GoalsLabel.text + ", kit "
-                + play.WallPlayersMainMaterial[0].mainTexture?.name + ", mute " + play.GetComponent<AudioSource>().mute
+                + play.WallPlayersMainMaterial[0].mainTexture.name + ", mute " + play.GetComponent<AudioSource>().mute
                 + ", timeScale " + Time.timeScale);
         }
         Console.WriteLine("  ELevels " + PlayerPrefs.GetInt("ELevels") + ", HLevels " + PlayerPrefs.GetInt("HLevels"));

@@ -73,7 +73,7 @@ namespace UnityEngine
         public bool SendMessage(string methodName)
         {
             bool received = false;
-            foreach (Component component in gameObject.components.ToArray())
+            foreach (Component component in gameObject.components)
             {
                 MethodInfo method = component.GetType().GetMethod(methodName,
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
