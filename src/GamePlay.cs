@@ -558,5 +558,10 @@ public class GamePlay : MonoBehaviour {
 		{
 			LevelComplete();
 		}
+
+		if (Application.loadedLevel == 21 && Goal>=TotalGoals && Timer>0)
+		{
+			LevelComplete();
+		}
 	}
 }

@@ -278,6 +278,7 @@ public class JobTests
         Assert.Equal(2, PlayerPrefs.GetInt("ELevels"));
         Win(11);
         Assert.Equal(12, PlayerPrefs.GetInt("HLevels"));
+        Win(21);
     }
 
     [Fact]
