@@ -14,7 +14,7 @@ public class Host
     /// <summary>
     /// Kit textures in carousel order, the order of MainMenu.selectcountery.
     /// </summary>
-    static readonly string[] Countries = { "Argentena", "Brazeel", "England", "France", "Germany", "Itlay",
+    public static readonly string[] Countries = { "Argentena", "Brazeel", "England", "France", "Germany", "Itlay",
         "Purtagal", "Spain", "Swezerland", "turky", "Uru", "USA" };
 
     /// <summary>

@@ -13,9 +13,6 @@ using Xunit;
 /// </summary>
 public class JobTests
 {
-    static readonly string[] Countries = { "Argentena", "Brazeel", "England", "France", "Germany", "Itlay",
-        "Purtagal", "Spain", "Swezerland", "turky", "Uru", "USA" };
-
     StringWriter output = new StringWriter();
     Host host;
 
@@ -138,12 +135,12 @@ public class JobTests
         for (int i = 0; i < 12; i++)
         {
             Run(forward[i]);
-            Assert.Equal(new[] { Countries[(i + 1) % 12] }, Shown());
+            Assert.Equal(new[] { Host.Countries[(i + 1) % 12] }, Shown());
         }
         for (int i = 0; i < 12; i++)
         {
             Run(back[(12 - i) % 12]);
-            Assert.Equal(new[] { Countries[11 - i] }, Shown());
+            Assert.Equal(new[] { Host.Countries[11 - i] }, Shown());
         }
     }
 
