@@ -247,10 +247,10 @@ public class GamePlay : MonoBehaviour {
 		// 15 seconds and 50 hundredths, shown as "01:15:50".
 		int minute = (int) Timer / 60;
 		int secondi = (int) Timer % 60;
-		int milliseconds = (int) (Timer*100) % 100;
+		int hundredths = (int) (Timer*100) % 100;
 		if (Timer > 0)
 		{
-			TimerLabel.text = string.Format("{0:00}:{1:00}:{2:00}",minute,secondi,milliseconds) ;
+			TimerLabel.text = string.Format("{0:00}:{1:00}:{2:00}",minute,secondi,hundredths) ;
 		}
 		else
 		{
