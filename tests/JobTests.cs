@@ -8,8 +8,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Drives the scripts through the example host, one test a job of ../shared/jobs.md, then the
-/// rules the jobs rest on.
+/// Drives the scripts through the example host, one test a job that they offer, then the rules
+/// the jobs rest on.
 /// </summary>
 public class JobTests
 {
@@ -90,7 +90,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M1_MenuStartSeedsProgressAndShowsOnlyTheMainMenu()
+    public void MenuStartSeedsProgressAndShowsOnlyTheMainMenu()
     {
         Assert.Equal(1, PlayerPrefs.GetInt("ELevels"));
         Assert.Equal(11, PlayerPrefs.GetInt("HLevels"));
@@ -114,7 +114,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M2_PlayOpensTheCarouselOnArgentenaWithAnAd()
+    public void PlayOpensTheCarouselOnArgentenaWithAnAd()
     {
         MainMenu.selectcountery = 5;
         Run("Play");
@@ -123,7 +123,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M3_CarouselStepsOnePanelAtATimeAndWrapsAtBothEnds()
+    public void CarouselStepsOnePanelAtATimeAndWrapsAtBothEnds()
     {
         string[] forward = { "ArgentenaForwardButton", "BarazeelForwardButton", "EnglandForwardButton",
             "FranceForwardButton", "GermanyForwardButton", "ItlayForwardButton", "PurtagalForwardButton",
@@ -132,27 +132,27 @@ public class JobTests
             "GermanyBackButton", "ItlayBackButton", "PurtagalBackButton", "SpainBackButton", "SwezerLandBackButton",
             "TurkyBackButton", "UruBackButton", "UsaBackButton" };
         Run("Play");
-        for (int i = 0; i < 12; i++)
+        for (int i = 0; i < Host.Countries.Length; i++)
         {
             Run(forward[i]);
-            Assert.Equal(new[] { Host.Countries[(i + 1) % 12] }, Shown());
+            Assert.Equal(new[] { Host.Countries[(i + 1) % Host.Countries.Length] }, Shown());
         }
-        for (int i = 0; i < 12; i++)
+        for (int i = 0; i < Host.Countries.Length; i++)
         {
-            Run(back[(12 - i) % 12]);
-            Assert.Equal(new[] { Host.Countries[11 - i] }, Shown());
+            Run(back[(Host.Countries.Length - i) % Host.Countries.Length]);
+            Assert.Equal(new[] { Host.Countries[Host.Countries.Length - 1 - i] }, Shown());
         }
     }
 
     [Fact]
-    public void M4_CountryChoiceStoresItsIndexAndOpensPracticeModes()
+    public void CountryChoiceStoresItsIndexAndOpensPracticeModes()
     {
         string[] buttons = { "ArgentenaCounterySelectionButton", "BarazeelCounterySelectionButton",
             "EnglandCounterySelectionButton", "FranceCounterySelectionButton", "GermanyCounterySelectionButton",
             "ItlayCounterySelectionButton", "PurtagalCounterySelectionButton", "SpainCounterySelectionButton",
             "SwezerLandCounterySelectionButton", "TurkyCounterySelectionButton", "UruCounterySelectionButton",
             "USACounterySelectionButton" };
-        for (int i = 11; i >= 0; i--)
+        for (int i = buttons.Length - 1; i >= 0; i--)
         {
             Run("Play", buttons[i]);
             Assert.Equal(i, MainMenu.selectcountery);
@@ -161,7 +161,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M5_ModePanelsLoopBothWaysAndBackReturnsToTheMenu()
+    public void ModePanelsLoopBothWaysAndBackReturnsToTheMenu()
     {
         Run("ArgentenaCounterySelectionButton");
         (string button, string panel)[] steps = {
@@ -178,7 +178,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M6_LevelGridsOpenAndBackReturnsToTheMenuWithAnAd()
+    public void LevelGridsOpenAndBackReturnsToTheMenuWithAnAd()
     {
         Run("EasyModesSelectionButton");
         Assert.Equal(new[] { "SelectLevelEasy" }, Shown());
@@ -190,7 +190,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M7_LevelButtonsShowLoadingAndLoadTheirScene()
+    public void LevelButtonsShowLoadingAndLoadTheirScene()
     {
         for (int scene = 1; scene <= 21; scene++)
         {
@@ -204,7 +204,7 @@ public class JobTests
     }
 
     [Fact]
-    public void M8_RateAndMoreOpenTheStorePages()
+    public void RateAndMoreOpenTheStorePages()
     {
         Run("Rate", "More");
         Assert.Contains("OpenURL: https://play.google.com/store/apps/details?id=com.example.soccer.game", output.ToString());
@@ -213,7 +213,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G1_LevelStartSetsLimitTargetKitAndAds()
+    public void LevelStartSetsLimitTargetKitAndAds()
     {
         Run("FranceCounterySelectionButton");
         Time.timeScale = 0;
@@ -231,7 +231,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G2_CountdownShowsTimeThenFailsOnceAtZero()
+    public void CountdownShowsTimeThenFailsOnceAtZero()
     {
         host.LoadScene(1);
         Run("frame 4.5");
@@ -257,7 +257,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G3_ReachingTheTargetWinsOnceAndRaisesTheUnlock()
+    public void ReachingTheTargetWinsOnceAndRaisesTheUnlock()
     {
         host.LoadScene(1);
         for (int i = 0; i < 9; i++)
@@ -299,7 +299,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G4_PauseFreezesAndResumeUndoes()
+    public void PauseFreezesAndResumeUndoes()
     {
         host.LoadScene(1);
         Run("frame 1", "PauseBtn", "frame 5");
@@ -316,7 +316,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G5_RestartNextAndMainMenuLoadTheirScenes()
+    public void RestartNextAndMainMenuLoadTheirScenes()
     {
         host.LoadScene(3);
         Run("GoalsIncrement", "frame 10", "RestartBtn");
@@ -332,7 +332,7 @@ public class JobTests
     }
 
     [Fact]
-    public void G6_RateFromALevelOpensTheScriptsAddress()
+    public void RateFromALevelOpensTheScriptsAddress()
     {
         host.LoadScene(1);
         Run("Rate");
@@ -341,7 +341,7 @@ public class JobTests
     }
 
     [Fact]
-    public void X1_WinningUnlocksTheNextLevelButton()
+    public void WinningUnlocksTheNextLevelButton()
     {
         Run("LevelButtonHard1");
         ReachTarget();
